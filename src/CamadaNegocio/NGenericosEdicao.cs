@@ -1053,7 +1053,7 @@ namespace CamadaNegocio
                 ParamInt1 = valorParam4,
                 ParamDec1 = valorParam5
             };
-            return objeto.MetodoGenericoExecuteNoQueryDDSSS(objeto, procedure, parametro1, parametro2, parametro3, parametro4, parametro5);
+            return objeto.MetodoGenericoExecuteNoQueryDISSS(objeto, procedure, parametro1, parametro2, parametro3, parametro4, parametro5);
         }
 
         public static string MetodoGenericoExecuteNoQueryDDSSS(string procedure, string parametro1, string valorParam1, string parametro2, string valorParam2, string parametro3, string valorParam3,

@@ -177,7 +177,7 @@ namespace CamadaNegocio
             objenG.Estrutura = estrutura;
 
 
-            return objenG.ListarPosicoesPorTipoTorrePS_COMUM(objenG);
+            return objenG.ListarPosicoesPorEstruturaPS_COMUM(objenG);
 
         }
 

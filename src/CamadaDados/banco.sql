@@ -1,0 +1,2 @@
+-- Schema of the Zenlevio database: tables, the view and the stored procedures that the data layer (CamadaDados) runs.
+-- It can be loaded twice into a fresh database: tables IF NOT EXISTS, views and procedures OR REPLACE.
