@@ -623,7 +623,7 @@ namespace CamadaDados
 
         public string MetodoGenericoExecuteNoQueryByIS(DGenericosEdicao objeto, string procedure, string parametro1, string parametro2, string parametro3)
         {
-            return Conexao.Executar(procedure, (parametro1, objeto.ParamInt1), (parametro2, objeto.ParamStr2), (parametro3, objeto.ParamByte1));
+            return Conexao.Executar(procedure, (parametro1, objeto.ParamInt1), (parametro2, objeto.ParamStr1), (parametro3, objeto.ParamByte1));
         }
 
         public string InserirNF(DGenericosEdicao objeto)

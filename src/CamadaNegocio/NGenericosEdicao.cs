@@ -1818,7 +1818,7 @@ namespace CamadaNegocio
             DGenericosEdicao objeto = new DGenericosEdicao
             {
                 ParamInt1 = valorParam1,
-                ParamStr2 = valorParam2,
+                ParamStr1 = valorParam2,
                 ParamByte1 = valorParam3
             };
             return objeto.MetodoGenericoExecuteNoQueryByIS(objeto, procedure, parametro1, parametro2, parametro3);

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using CamadaDados;
 using Xunit;
 
 namespace CamadaNegocio.Testes
@@ -37,10 +38,13 @@ namespace CamadaNegocio.Testes
 
             Assert.Equal("OK", NGenericosEdicao.MetodoGenericoExecuteNoQueryIS("spTeste_NotaInserir", "p_id", 501, "p_texto", "b"));
             Assert.Equal("OK", NGenericosEdicao.MetodoGenericoExecuteNoQueryIS("spTeste_NotaInserir", "@p_id", 501, "@p_texto", "a"));
+            Banco.Sql("CREATE OR REPLACE PROCEDURE spTeste_NotaInserirBy(p_arquivo BLOB, p_texto VARCHAR(40), p_id INT) INSERT INTO teste_nota VALUES (p_id, p_texto)");
+            DGenericosEdicao dados = new DGenericosEdicao { ParamInt1 = 501, ParamStr1 = "c", ParamByte1 = new byte[] { 1 } };
+            Assert.Equal("OK", dados.MetodoGenericoExecuteNoQueryByIS(dados, "spTeste_NotaInserirBy", "p_id", "p_texto", "p_arquivo"));
 
             DataTable notas = NGenericosConsulta.MetodoGenericoBuscarI("spTeste_NotaBuscar", "p_id", 501);
-            Assert.Equal(new[] { "a", "b" }, notas.Rows.Cast<DataRow>().Select(r => (string)r["texto"]));
-            Assert.Equal(2, NGenericosConsulta.MetodoGenericoExecuteScalarIretI("spTeste_NotaContar", "p_id", 501));
+            Assert.Equal(new[] { "a", "b", "c" }, notas.Rows.Cast<DataRow>().Select(r => (string)r["texto"]));
+            Assert.Equal(3, NGenericosConsulta.MetodoGenericoExecuteScalarIretI("spTeste_NotaContar", "p_id", 501));
         }
 
         [Fact]
