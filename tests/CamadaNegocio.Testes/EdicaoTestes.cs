@@ -3,7 +3,7 @@ using Xunit;
 
 namespace CamadaNegocio.Testes
 {
-    // NGenericosEdicao's named operations (G6-G18): each reads back what it stored, every value in its own column.
+    // NGenericosEdicao's named operations: each reads back what it stored, every value in its own column.
     public class EdicaoTestes
     {
         private static readonly object N = DBNull.Value;
